@@ -7,6 +7,7 @@ using System.IO;
 using System.Text.RegularExpressions;
 using System.Windows.Forms;
 using System.Collections.Specialized;
+using ReverseComplement;
 
 namespace Gemi
 {

@@ -6,6 +6,7 @@ using System.IO;
 using System.Collections.Specialized;
 using System.Text.RegularExpressions;
 using System.Diagnostics;
+using ReverseComplement;
 
 namespace ConvertToFasta
 {
