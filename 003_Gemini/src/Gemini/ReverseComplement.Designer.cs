@@ -324,7 +324,7 @@ namespace ReverseComplement
             if (System.IO.File.Exists("Gemi - user guide.pdf"))
             {
                 hlpTopic.StartInfo.FileName = "Gemi - user guide.pdf";                
-                hlpTopic.Start();
+                cCmd.Start(hlpTopic);
             }
             else
                 System.Windows.Forms.MessageBox.Show("Error," + "\n" +"The help file is not found in the directory. Please, download it one more."); 

@@ -1,4 +1,5 @@
 using System;
+using System.Diagnostics;
 using System.Linq;
 using System.Windows.Forms;
 
@@ -46,6 +47,16 @@ namespace ReverseComplement
                 CheckSaveComplete = true;  // set variable of succeful operation
             }
             return filename;  // return file name
+        }
+
+        public void Start(Process proc)  // open a document with the program the system gives it
+        {
+            if (Environment.OSVersion.Platform == PlatformID.Unix)  // Mono can't open a document itself: hand it to the desktop's opener
+            {
+                proc.StartInfo.Arguments = "\"" + proc.StartInfo.FileName + "\"";
+                proc.StartInfo.FileName = "xdg-open";
+            }
+            proc.Start();
         }
 
         #region the main functions on processing sequences

@@ -61,7 +61,7 @@ namespace Gemi
                 if (File.Exists("Gemi - user guide.pdf"))
                 {
                     PrimerHelp.StartInfo.FileName = "Gemi - user guide.pdf";
-                    PrimerHelp.Start();
+                    cCmd.Start(PrimerHelp);
                 }
                 else MessageBox.Show("Error,\nThe help file is not found in the directory. Please, download it one more.");
             }

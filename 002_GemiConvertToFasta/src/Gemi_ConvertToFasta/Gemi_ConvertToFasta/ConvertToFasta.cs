@@ -54,7 +54,7 @@ namespace ConvertToFasta
             if (File.Exists("Gemi - user guide.pdf"))
             {
                 proc.StartInfo.FileName = "Gemi - user guide.pdf";
-                proc.Start();
+                cCmd.Start(proc);
             }
             else
                 MessageBox.Show("Error,\nThe help file is not found in the directory. Please, download it one more.");
