@@ -36,14 +36,14 @@ public class ConvertToFastaTests
     }
 
     [Theory]
-    [InlineData("bad.fasta", "The error in line \"3\"")]
-    [InlineData("bad.aln", "The error in line \"3\"")]
-    [InlineData("bad.txt", "Please, Check the input file format")]
-    public void C1_Open_refuses_a_bad_line_or_an_unknown_extension(string name, string message)
+    [InlineData("bad.fasta", "The error in line \"3\"", ">seqA", "ACGT", "ACGZ")]
+    [InlineData("bad.aln", "The error in line \"3\"", "CLUSTAL", "", "seqA  ACGZ")]
+    [InlineData("bad.phy", "The error in line \"3\"", " 2 4", "seqA      ACGT", "seqB      ACGZ")]
+    [InlineData("bad.gde", "The error in line \"3\"", "#seqA", "acgt", "acgz")]
+    [InlineData("bad.txt", "Please, Check the input file format", ">seqA", "ACGT")]
+    public void C1_Open_refuses_a_bad_line_or_an_unknown_extension(string name, string message, params string[] lines)
     {
-        string path = name.EndsWith(".aln") ? Drive.File(name, "CLUSTAL", "", "seqA  ACGZ")
-            : Drive.File(name, ">seqA", "ACGT", "ACGZ");
-        using (var form = Open(path, out var messages))
+        using (var form = Open(Drive.File(name, lines), out var messages))
         {
             Assert.Contains(message, Assert.Single(messages));
             Assert.Equal(0, Drive.Field<CheckedListBox>(form, "chckLstBxIDs").Items.Count);

@@ -297,6 +297,7 @@ namespace ConvertToFasta
             do  /// Repeat until the end of the file be reached.
             {
                 string Line = sr.ReadLine();
+                lineCount++;
                 if (First && Line.StartsWith(" "))/// The first line, it has info about number of seq and length of seq.
                 {
                     string[] info = Line.Split(Delimiters, StringSplitOptions.RemoveEmptyEntries);
@@ -333,7 +334,6 @@ namespace ConvertToFasta
                         }
                         else
                         {
-                            lineCount++;
                             MessageBox.Show("Error\nThe file entered is not in the correct format\n"
                                 + "The error in line \"" + lineCount + "\"\nPlease, correct it and re-enter it once more.");
                             Match = true;
