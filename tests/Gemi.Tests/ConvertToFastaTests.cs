@@ -19,6 +19,7 @@ public class ConvertToFastaTests
 
     [Theory]
     [InlineData("in.aln")]
+    [InlineData("in.aln", "CLUSTAL W", "", "seqA  ACGTACGTACAGTTT", "seqB  ACGTACGTAC-GTTT", "  ", "seqA  GGCCT", "seqB  GGCCA")]
     [InlineData("in.phy", " 2 20", "seqA      ACGTACGTAC AGTTT", "seqB      ACGTACGTAC -GTTT", "", "          GGCCT", "          GGCCA")]
     [InlineData("in.gde", "#seqA", "acgtacgtacagtttggcct", "#seqB", "acgtacgtac-gtttggcca")]
     [InlineData("in.fasta", ">seqA", "ACGTACGTACAGTTT", "GGCCT", "", ">seqB", "acgtacgtac-gtttggcca")]
@@ -38,6 +39,7 @@ public class ConvertToFastaTests
     [Theory]
     [InlineData("bad.fasta", "The error in line \"3\"", ">seqA", "ACGT", "ACGZ")]
     [InlineData("bad.aln", "The error in line \"3\"", "CLUSTAL", "", "seqA  ACGZ")]
+    [InlineData("bad.aln", "The error in line \"3\"", "CLUSTAL", "", "seqA")]
     [InlineData("bad.phy", "The error in line \"3\"", " 2 4", "seqA      ACGT", "seqB      ACGZ")]
     [InlineData("bad.gde", "The error in line \"3\"", "#seqA", "acgt", "acgz")]
     [InlineData("bad.txt", "Please, Check the input file format", ">seqA", "ACGT")]
@@ -46,6 +48,22 @@ public class ConvertToFastaTests
         using (var form = Open(Drive.File(name, lines), out var messages))
         {
             Assert.Contains(message, Assert.Single(messages));
+            Assert.Equal(0, Drive.Field<CheckedListBox>(form, "chckLstBxIDs").Items.Count);
+        }
+    }
+
+    [Theory]
+    [InlineData("empty.fasta")]
+    [InlineData("empty.aln")]
+    [InlineData("empty.phy")]
+    [InlineData("empty.gde")]
+    public void C1_Open_of_an_empty_file_lists_nothing(string name)
+    {
+        string path = Drive.Output(name);
+        File.WriteAllText(path, "");
+        using (var form = Open(path, out var messages))
+        {
+            Assert.Empty(messages);
             Assert.Equal(0, Drive.Field<CheckedListBox>(form, "chckLstBxIDs").Items.Count);
         }
     }

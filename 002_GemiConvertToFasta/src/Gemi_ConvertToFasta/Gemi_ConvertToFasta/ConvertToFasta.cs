@@ -141,9 +141,10 @@ namespace ConvertToFasta
                     toolStripProgressBar1.PerformStep();
                 }
                 #endregion
-                CheckOpenComplete = true;
+                CheckOpenComplete = OrdDic.Count > 0; /// A file that gave no sequence is not uploaded.
                 toolStripProgressBar1.Value = 1;
-                ProgramStatusStrip.Text = "The file has been successfully uploaded to the tool.";
+                if (CheckOpenComplete)
+                    ProgramStatusStrip.Text = "The file has been successfully uploaded to the tool.";
             }
         }
 
@@ -158,7 +159,7 @@ namespace ConvertToFasta
             string UserFilter = "Fasta format (*.fasta)|*.fasta";
             #endregion
             string SaveFile = cCmd.SaveFiles(UserFilter, out CheckSaveComplete);
-            if (CheckSaveComplete == false && SaveFile != "")
+            if (CheckSaveComplete == false || SaveFile == "")
             {
                 MessageBox.Show("Error\nYou did not choose destination for the output file.\n"
                     + "Please, hit 'Save' button and choose the file destination on your computer\n"
@@ -176,7 +177,7 @@ namespace ConvertToFasta
             try
             {
                 /************* Checks the output file and other input.***************/
-                bool PermissionSave = CheckOutputFileIsReady(SaveTxtBx.Text);
+                bool PermissionSave = CheckOpenComplete && CheckOutputFileIsReady(SaveTxtBx.Text); /// Asks to overwrite only when there is an input.
                 if (SaveTxtBx.Text != "" && PermissionSave != false && CheckOpenComplete != false)
                 {
                     toolStripProgressBar1.Minimum = 1;
@@ -208,7 +209,7 @@ namespace ConvertToFasta
                 }
                 else
                 {   /// Input/Output file error
-                    if (InputTxtBx.Text == "")
+                    if (CheckOpenComplete == false)
                         MessageBox.Show("Error\nYou did not choose an input file.\nPlease, enter input file in 'aln', 'phy', 'gde' or 'fasta' file format.\n"
                 + "you can hit 'Browse' button and choose your input file from your computer\n"
                 + "You may also read the user guide for information.", "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
@@ -245,7 +246,7 @@ namespace ConvertToFasta
             string SeqName = ""; int lineCount = 0; bool Match = false;
             /// To read the input file.
             sr = new StreamReader(InFile);
-            do  /// Repeat until the end of the file be reached.
+            while (sr.Peek() >= 0)  /// Repeat until the end of the file be reached.
             {
                 string Line = sr.ReadLine();
                 lineCount++;
@@ -269,7 +270,7 @@ namespace ConvertToFasta
                         break;
                     }
                 }
-            } while (sr.Peek() >= 0); /// Until the end of the file be reached.
+            } /// Until the end of the file be reached.
             sr.Close();
 
             if (Match == true)
@@ -294,15 +295,20 @@ namespace ConvertToFasta
             int NumberOfSequences = 0;
             int sequenceLength = 0;
             int IDcount = 0;
-            do  /// Repeat until the end of the file be reached.
+            while (sr.Peek() >= 0)  /// Repeat until the end of the file be reached.
             {
                 string Line = sr.ReadLine();
                 lineCount++;
                 if (First && Line.StartsWith(" "))/// The first line, it has info about number of seq and length of seq.
                 {
                     string[] info = Line.Split(Delimiters, StringSplitOptions.RemoveEmptyEntries);
-                    NumberOfSequences = int.Parse(info[0].ToString());
-                    sequenceLength = int.Parse(info[1].ToString());
+                    if (info.Length < 2 || !int.TryParse(info[0], out NumberOfSequences) || !int.TryParse(info[1], out sequenceLength))
+                    {
+                        MessageBox.Show("Error\nThe file entered is not in the correct format\n"
+                            + "The error in line \"" + lineCount + "\"\nPlease, correct it and re-enter it once more.");
+                        Match = true;
+                        break;
+                    }
                     First = false;
                 }
                 else
@@ -342,7 +348,7 @@ namespace ConvertToFasta
                         IDcount++;
                     }
                 }
-            } while (sr.Peek() >= 0); /// Until the end of the file be reached.
+            } /// Until the end of the file be reached.
             sr.Close();
 
             if (Match == true)
@@ -362,15 +368,15 @@ namespace ConvertToFasta
             sr = new StreamReader(InFile);
 
             int lineCount = 0; bool Match = false;
-            do  /// Repeat until the end of the file be reached.
+            while (sr.Peek() >= 0)  /// Repeat until the end of the file be reached.
             {
                 string Line = sr.ReadLine();
                 string[] Delimiters = { " " };
                 string[] Words = Line.Split(Delimiters, StringSplitOptions.RemoveEmptyEntries);
                 lineCount++;
-                if (Line.StartsWith("CLUSTAL") || Line == "" || Line == "\n" || Line.StartsWith("    "))
+                if (Line.StartsWith("CLUSTAL") || Line == "" || Line == "\n" || Line.StartsWith("    ") || Words.Length == 0)
                     continue;
-                else if (Regex.IsMatch(Words[1].ToString().ToUpper(), "^[ACGTRYMKSWBDHVNX-]+$") || Regex.IsMatch(Words[1].ToString().ToUpper(), "^[ACGURYMKSWBDHVNX-]+$"))
+                else if (Words.Length > 1 && (Regex.IsMatch(Words[1].ToString().ToUpper(), "^[ACGTRYMKSWBDHVNX-]+$") || Regex.IsMatch(Words[1].ToString().ToUpper(), "^[ACGURYMKSWBDHVNX-]+$")))
                 {
                     OrdDic[Words[0].ToString()] += Words[1].ToString();
                 }
@@ -381,7 +387,7 @@ namespace ConvertToFasta
                     Match = true;
                     break;
                 }
-            } while (sr.Peek() >= 0); /// Until the end of the file be reached.
+            } /// Until the end of the file be reached.
             sr.Close();
 
             if (Match == true)
@@ -400,7 +406,7 @@ namespace ConvertToFasta
 
             string SeqName = ""; int lineCount = 0; bool Match = false;
             sr = new StreamReader(InFile);
-            do  /// Repeat until the end of the file be reached.
+            while (sr.Peek() >= 0)  /// Repeat until the end of the file be reached.
             {
                 string Line = sr.ReadLine();
                 lineCount++;
@@ -423,7 +429,7 @@ namespace ConvertToFasta
                         break;
                     }
                 }
-            } while (sr.Peek() >= 0); /// Until the end of the file be reached.
+            } /// Until the end of the file be reached.
             sr.Close();
 
             if (Match == true)
