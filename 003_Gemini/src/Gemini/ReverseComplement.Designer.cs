@@ -452,6 +452,7 @@ namespace ReverseComplement
             }
             catch (Exception ex)
             {
+                if (sr != null) sr.Close();  // release the input file that could not be read
                 System.Windows.Forms.MessageBox.Show(ex.Message);
             }
             return myNewOrdDic;
@@ -467,7 +468,7 @@ namespace ReverseComplement
                                + "fasta format (*.fasta)|*.fasta";
             string fastaFile = cCmd.SaveFiles(filterFasta, out userClickOnSaveBttn);
             
-            if (!(userClickOnSaveBttn == true || fastaFile == ""))
+            if (!(userClickOnSaveBttn == true && fastaFile != ""))
                 System.Windows.Forms.MessageBox.Show("Error" + "\n" + "You did not choose destination for the output file." + "\n" +
                 "Please, hit 'Save' button and choose the file destination on your computer" + "\n" +
                 "You may also read the user guide for information.", "Error",
@@ -481,7 +482,7 @@ namespace ReverseComplement
             // Progressbar step up to 1 every checked ID i.e. (the number of checked item)
             toolStripProgressBar1.Minimum = 1;           
             toolStripProgressBar1.Value = 1;
-            bool OutFileReady = CheckOutputFileIsReady(SaveTxtBx.Text);
+            bool OutFileReady = OrdDic.Count > 0 && CheckOutputFileIsReady(SaveTxtBx.Text);  // ask to overwrite only when there is an input
             if (SaveTxtBx.Text != "" && OutFileReady)
             {
                 // Dictionary to hold the reverse sequences of user selected sequences
@@ -521,7 +522,7 @@ namespace ReverseComplement
                 ProgramStatusStrip.Text = "Done, the output file has been written.";               
             }
             else
-                if (InputTxtBx.Text == "")
+                if (OrdDic.Count == 0)
                     System.Windows.Forms.MessageBox.Show("Error" + "\n" + "You did not choose an input file." + "\n" +
                     "Please, enter fasta file format. you can hit 'Browse' button and choose your input file from your computer" + "\n" +
                     "You may also read the user guide for information.", "Error",
@@ -539,7 +540,7 @@ namespace ReverseComplement
             // Progressbar step up to 1 every checked ID i.e. (the number of checked item)
             toolStripProgressBar1.Minimum = 1;
             toolStripProgressBar1.Value = 1;
-            bool OutFileReady = CheckOutputFileIsReady(SaveTxtBx.Text);
+            bool OutFileReady = OrdDic.Count > 0 && CheckOutputFileIsReady(SaveTxtBx.Text);  // ask to overwrite only when there is an input
             if (SaveTxtBx.Text != "" && OutFileReady)
             {
                 // Dictionary to hold the complement sequences of user selected sequences
@@ -581,7 +582,7 @@ namespace ReverseComplement
                
             }
             else
-                if (InputTxtBx.Text == "")
+                if (OrdDic.Count == 0)
                     System.Windows.Forms.MessageBox.Show("Error" + "\n" + "You did not choose an input file." + "\n" +
                     "Please, enter fasta file format. you can hit 'Browse' button and choose your input file from your computer" + "\n" +
                     "You may also read the user guide for information.", "Error",
@@ -599,7 +600,7 @@ namespace ReverseComplement
             // Progressbar step up to 1 every checked ID i.e. (the number of checked item)
             toolStripProgressBar1.Minimum = 1;
             toolStripProgressBar1.Value = 1;
-            bool OutFileReady = CheckOutputFileIsReady(SaveTxtBx.Text);
+            bool OutFileReady = OrdDic.Count > 0 && CheckOutputFileIsReady(SaveTxtBx.Text);  // ask to overwrite only when there is an input
 
             if (SaveTxtBx.Text != "" && OutFileReady)
             {
@@ -643,7 +644,7 @@ namespace ReverseComplement
                 ProgramStatusStrip.Text = "Done, the output file has been written.";                
             }
             else
-                if (InputTxtBx.Text == "")
+                if (OrdDic.Count == 0)
                     System.Windows.Forms.MessageBox.Show("Error" + "\n" + "You did not choose an input file." + "\n" +
                     "Please, enter fasta file format. you can hit 'Browse' button and choose your input file from your computer" + "\n" +
                     "You may also read the user guide for information.", "Error",
@@ -700,7 +701,7 @@ namespace ReverseComplement
             // Progressbar step up to 1 every checked ID i.e. (the number of checked item)
             toolStripProgressBar1.Minimum = 1;
             toolStripProgressBar1.Value = 1;
-            bool OutFileReady = CheckOutputFileIsReady(SaveTxtBx.Text);
+            bool OutFileReady = OrdDic.Count > 0 && CheckOutputFileIsReady(SaveTxtBx.Text);  // ask to overwrite only when there is an input
 
             if (SaveTxtBx.Text != "" && OutFileReady)
             {
@@ -740,7 +741,7 @@ namespace ReverseComplement
                 ProgramStatusStrip.Text = "Done, the output file has been written.";
             }
             else
-                if (InputTxtBx.Text == "")
+                if (OrdDic.Count == 0)
                     System.Windows.Forms.MessageBox.Show("Error" + "\n" + "You did not choose an input file." + "\n" +
                     "Please, enter fasta file format. you can hit 'Browse' button and choose your input file from your computer" + "\n" +
                     "You may also read the user guide for information.", "Error",

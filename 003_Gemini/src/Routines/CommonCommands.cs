@@ -81,6 +81,7 @@ namespace ReverseComplement
             if (inString.Contains("U") == true && inString.Contains("T") == true)
             {
                 MessageBox.Show("Error,\nPlease, check the entered file. The sequence contains both U and T nucleotides.");
+                return outString;  // neither DNA nor RNA: nothing to complement
             }
             else
             {
