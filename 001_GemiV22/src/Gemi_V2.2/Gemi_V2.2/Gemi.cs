@@ -196,6 +196,7 @@ namespace Gemi
             }
             catch (Exception ex)
             {
+                if (sr != null) sr.Close(); // Release the input file if reading it failed.
                 MessageBox.Show(ex.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
@@ -229,7 +230,6 @@ namespace Gemi
                 continue1 = false;
                 if (dr == DialogResult.Yes)
                 {
-                    File.Delete(SaveTxtBx.Text);
                     continue1 = true;
                 }
                 else continue1 = false;
@@ -246,6 +246,8 @@ namespace Gemi
             }
             else
             {
+                // Overwrite the output file only now that the run goes ahead.
+                if (File.Exists(SaveTxtBx.Text)) File.Delete(SaveTxtBx.Text);
                 toolStripStatusLabelStatus.Text = "Searching for oligos...";
                 // Start searching for oligos and PCRs.
                 {
