@@ -104,12 +104,12 @@ namespace Gemi
 
             try
             {
-                bool cancel = false;
+                bool CheckOpenComplete = false;
                 string filter = "Fasta format - sequences in small letter (*.fasta)|*.fasta|Fasta format (*.fas)|*.fas|Fasta format (*.fa)|*.fa|Plain text (*.txt)|*.txt|All files  (*.*)|*.*";
 
-                string selectedFiles = cCmd.OpenFiles(filter, out cancel);
+                string selectedFiles = cCmd.OpenFiles(filter, out CheckOpenComplete);
 
-                if (!cancel || selectedFiles == "")
+                if (!CheckOpenComplete || selectedFiles == "")
                 {
                     MessageBox.Show("Error\nYou did not choose an input file.\nPlease, enter aligned fasta file. you can hit 'Browse' button and choose your input file from your computer\nYou may also read the user guide for information.",
                         "Error",
@@ -130,21 +130,21 @@ namespace Gemi
                         toolStripStatusLabelStatus.Text = "Running the program to get consensus";
 
                         int length = 0;
-                        bool Check0 = false;
+                        bool UnequalLengths = false;
                         // Check the length of the input sequences, if they were not equal in length, the result will be completely wrong because the bases are not aligned accourding to its positions.
                         foreach (DictionaryEntry item in SequensesPlusIDs)
                         {
                             if (length != item.Value.ToString().Length && length != 0)
                             {
                                 MessageBox.Show("Error\nIt seems that there is one or more sequences are longer than the others.\nAre you sure the entered sequences has been correctly aligned?\nPlease, have a look to the manual or contact the author for more details.");
-                                Check0 = true;
+                                UnequalLengths = true;
                                 break;
                             }
                             else length = item.Value.ToString().Length;
 
                         } // End of foreach loop to read the sequenses from SequensesPlusIDs dictionary.
 
-                        if (SequensesPlusIDs.Count > 0 && !Check0)
+                        if (SequensesPlusIDs.Count > 0 && !UnequalLengths)
                         {
                             // Start writing the results.
                             {
@@ -180,7 +180,7 @@ namespace Gemi
                                 // Write the statistics.
                                 rchTxtBxIDs.AppendText("Number of sequences: " + SequensesPlusIDs.Keys.Count.ToString() + "\n");
                                 rchTxtBxIDs.AppendText("The total consensus length: " + Conserv.Length.ToString() + "\n");
-                                rchTxtBxIDs.AppendText("The conserved bases (A, C, G & T) are " + ACGTBases + " Out of " + Conserv.Length + " total length (" + Math.Round((((double)ACGTBases / (double)Conserv.Length) * 100), 4) + "%).\n");
+                                rchTxtBxIDs.AppendText("The conserved bases (A, C, G & T) are " + ACGTBases + " Out of " + Conserv.Length + " total length (" + Math.Round((((double)ACGTBases / Conserv.Length) * 100), 4) + "%).\n");
 
                                 rchTxtBxConsensus.AppendText(Conserv); // Write the results.
                                 toolStripProgressBar1.Value = 1;
@@ -204,10 +204,10 @@ namespace Gemi
         private void SaveBttn_Click(object sender, EventArgs e)
         {
             SaveTxtBx.Clear();
-            bool cancel = false;
-            string fileName = cCmd.SaveFiles("Text (Tab delimited) format (*.txt)|*.txt", out cancel);
+            bool CheckSaveComplete = false;
+            string fileName = cCmd.SaveFiles("Text (Tab delimited) format (*.txt)|*.txt", out CheckSaveComplete);
 
-            if (!cancel || fileName == "")
+            if (!CheckSaveComplete || fileName == "")
             {
                 MessageBox.Show("Error\nYou did not choose destination for the output file.\nPlease, hit 'Save' button and choose the file destination on your computer\nYou may also read the user guide for information.",
                         "Error",
@@ -219,7 +219,7 @@ namespace Gemi
 
         private void btnDsgnPrimrs_Click(object sender, EventArgs e)
         {
-            bool continue1 = true;
+            bool PermissionSave = true;
             // Check if the output file exist or not.
             if (File.Exists(SaveTxtBx.Text))
             {
@@ -227,17 +227,17 @@ namespace Gemi
                     "The file already exit.",
                     MessageBoxButtons.YesNo,
                     MessageBoxIcon.Warning);
-                continue1 = false;
+                PermissionSave = false;
                 if (dr == DialogResult.Yes)
                 {
-                    continue1 = true;
+                    PermissionSave = true;
                 }
-                else continue1 = false;
+                else PermissionSave = false;
             }
 
             bool ErrorConv = RunConversion();
 
-            if (InputTxtBx.Text == "" || SaveTxtBx.Text == "" || rchTxtBxIDs.Text == "" || rchTxtBxConsensus.Text == "" || ErrorConv || !continue1)
+            if (InputTxtBx.Text == "" || SaveTxtBx.Text == "" || rchTxtBxIDs.Text == "" || rchTxtBxConsensus.Text == "" || ErrorConv || !PermissionSave)
             {
                 if (ErrorConv) MessageBox.Show("Error\nPlease check the entered parameters.", "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 else if (InputTxtBx.Text == "") MessageBox.Show("Error\nYou did not choose an input file.\nPlease, enter aligned fasta file. you can hit 'Browse' button and choose your input file from your computer\nYou may also read the user guide for information.", "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
@@ -411,13 +411,13 @@ namespace Gemi
             OrderedDictionary OD = new OrderedDictionary();
             string InputID = "";
             sr = new StreamReader(InFile);
-            int ErrorFound = 0;
+            int lineCount = 0;
             bool ErrorCheck = false;
             bool CheckUnique = true;
             do
             {
                 string line = sr.ReadLine();
-                ErrorFound++;
+                lineCount++;
                 if (line.StartsWith(">"))
                 {
                     {
@@ -443,7 +443,7 @@ namespace Gemi
                             // Check sequence if the user may enter RNA sequenes
                             if (Regex.IsMatch(line.ToUpper(), @"^[ACGTRYMKSWBDHVNX-]+$") && DNA == false)
                             {
-                                MessageBox.Show("Error\nThe file entered is not in the correct format\nThe error in line \"" + ErrorFound + "\"\nRNA sequences should not contains 'T' base.\nPlease, tick DNA check button under 'Nucleotide Type' menu.",
+                                MessageBox.Show("Error\nThe file entered is not in the correct format\nThe error in line \"" + lineCount + "\"\nRNA sequences should not contains 'T' base.\nPlease, tick DNA check button under 'Nucleotide Type' menu.",
                                     "Error",
                                     MessageBoxButtons.OK,
                                     MessageBoxIcon.Error);
@@ -453,7 +453,7 @@ namespace Gemi
                             }
                             else if (Regex.IsMatch(line.ToUpper(), @"^[ACGURYMKSWBDHVNX-]+$") && DNA == true)
                             {
-                                MessageBox.Show("Error\nThe file entered is not in the correct format\nThe error in line \"" + ErrorFound + "\"\nDNA sequences should not contains 'U' base.\nPlease, tick RNA check button under 'Nucleotide Type' menu.",
+                                MessageBox.Show("Error\nThe file entered is not in the correct format\nThe error in line \"" + lineCount + "\"\nDNA sequences should not contains 'U' base.\nPlease, tick RNA check button under 'Nucleotide Type' menu.",
                                     "Error",
                                     MessageBoxButtons.OK,
                                     MessageBoxIcon.Error);
@@ -464,7 +464,7 @@ namespace Gemi
 
                             else
                             {
-                                MessageBox.Show("Error\nThe file entered is not in the correct format\nThe error in line \"" + ErrorFound + "\"\nPlease, correct it and re-enter it once more.",
+                                MessageBox.Show("Error\nThe file entered is not in the correct format\nThe error in line \"" + lineCount + "\"\nPlease, correct it and re-enter it once more.",
                                     "Error",
                                     MessageBoxButtons.OK,
                                     MessageBoxIcon.Error);
@@ -651,8 +651,7 @@ namespace Gemi
             }
             if (ACGT != 0)
             {
-                double dev = (double)ACGT / (double)s.Length;
-                Deviation = Math.Round(dev, 2);
+                Deviation = Math.Round((double)ACGT / s.Length, 2);
             }
             else Deviation = 0;
             return ACGT;
@@ -698,7 +697,7 @@ namespace Gemi
         // This method was invented to find the oligos (Probe).
         private string FindProbe(string Oligos, int OligoMin, int OligoMax, double LowTm, double HighTm, int MaxNumbOfIUPAC, out string ProbeOligo)
         {
-            string ResultedFwdOligos = "";
+            string ResultedProbe = "";
             ProbeOligo = "";
 
             bool CheckFind = false;
@@ -708,19 +707,19 @@ namespace Gemi
                 {
                     if (l + j < Oligos.Length)
                     {
-                        string FwdString = Oligos.Substring(j, l);
+                        string ProbeString = Oligos.Substring(j, l);
                         double DevACGT = 0;
-                        int ACGT = GetNumberOf_ACGT_InSequence(FwdString, out DevACGT);
-                        double TdFwd = 0;
-                        string Td_TmFwd = "";
-                        if (!FwdString.Contains("-") && Regex.IsMatch(FwdString.Substring(0, 3), @"^[ACGTU]+$") && Regex.IsMatch(FwdString.Substring(FwdString.Length - 3, 3), @"^[ACGTU]+$") && ACGT >= FwdString.Length - MaxNumbOfIUPAC)
+                        int ACGT = GetNumberOf_ACGT_InSequence(ProbeString, out DevACGT);
+                        double TdProbe = 0;
+                        string Td_TmProbe = "";
+                        if (!ProbeString.Contains("-") && Regex.IsMatch(ProbeString.Substring(0, 3), @"^[ACGTU]+$") && Regex.IsMatch(ProbeString.Substring(ProbeString.Length - 3, 3), @"^[ACGTU]+$") && ACGT >= ProbeString.Length - MaxNumbOfIUPAC)
                         {
-                            Td_TmFwd = CalculateTd_Tm(FwdString, out TdFwd);
-                            if (TdFwd >= LowTm && TdFwd <= HighTm)
+                            Td_TmProbe = CalculateTd_Tm(ProbeString, out TdProbe);
+                            if (TdProbe >= LowTm && TdProbe <= HighTm)
                             {
                                 CheckFind = true;
-                                ResultedFwdOligos = FwdString + "\t" + FwdString.Length + "\t" + (FwdString.Length - ACGT) + "\t" + DevACGT + "\t" + Td_TmFwd;
-                                ProbeOligo = FwdString;
+                                ResultedProbe = ProbeString + "\t" + ProbeString.Length + "\t" + (ProbeString.Length - ACGT) + "\t" + DevACGT + "\t" + Td_TmProbe;
+                                ProbeOligo = ProbeString;
                                 break;
                             }
                         }
@@ -729,7 +728,7 @@ namespace Gemi
                 }// End of sub select oligos from each string.
             } // End of going through all bases.
 
-            return ResultedFwdOligos;
+            return ResultedProbe;
         }
         // This method was invented to find the oligos (Reverse complement).
         private string FindRevOligos(string Oligos, int OligoMin, int OligoMax, double LowTm, double HighTm, int MaxNumbOfIUPAC, out string RevComp)
@@ -746,18 +745,18 @@ namespace Gemi
                         string ActuallFwdString = Oligos.Substring(j - l - 1, l);
                         double DevACGT = 0;
                         int ACGT = GetNumberOf_ACGT_InSequence(ActuallFwdString, out DevACGT);
-                        string FwdString = "";
+                        string RevString = "";
                         double TdRev = 0;
                         string Td_TmRev = "";
                         if (!ActuallFwdString.Contains("-") && Regex.IsMatch(ActuallFwdString.Substring(ActuallFwdString.Length - 3, 3), @"^[ACGTU]+$") && ACGT >= ActuallFwdString.Length - MaxNumbOfIUPAC)
                         {
-                            FwdString = ReverseComplement(ActuallFwdString);
-                            Td_TmRev = CalculateTd_Tm(FwdString, out TdRev);
+                            RevString = ReverseComplement(ActuallFwdString);
+                            Td_TmRev = CalculateTd_Tm(RevString, out TdRev);
                             if (TdRev >= LowTm && TdRev <= HighTm)
                             {
                                 CheckFind = true;
-                                ResultedRevOligos = FwdString + "\t" + FwdString.Length + "\t" + (ActuallFwdString.Length - ACGT) + "\t" + DevACGT + "\t" + Td_TmRev;
-                                RevComp = FwdString;
+                                ResultedRevOligos = RevString + "\t" + RevString.Length + "\t" + (ActuallFwdString.Length - ACGT) + "\t" + DevACGT + "\t" + Td_TmRev;
+                                RevComp = RevString;
                                 break;
                             }
                         }
@@ -772,12 +771,12 @@ namespace Gemi
         }
 
         // This method was invented to find the all batches while ignoring conserved sequences.
-        private List<string> FindOligos(string Seq, int StartPos, string OligoType, int Sliding, int OligoMin, int OligoMax, double LowTd, double HighTd, int MaxNumbOfIUPAC, out int NewFwdPos)
+        private List<string> FindOligos(string Seq, int StartPos, string OligoType, int Sliding, int OligoMin, int OligoMax, double LowTd, double HighTd, int MaxNumbOfIUPAC, out int NewPos)
         {
-            List<string> ResultedFwdOligos = new List<string>();
+            List<string> ResultedOligos = new List<string>();
             bool CheckFind = false;
-            bool FirstRev = true;
-            NewFwdPos = 0;
+            bool FirstFind = true;
+            NewPos = 0;
 
             for (int j = StartPos; j < (Seq.Length); j += Sliding)
             {
@@ -788,32 +787,32 @@ namespace Gemi
                         string ActuallFwdString = Seq.Substring(j, l);
                         double DevACGT = 0;
                         int ACGT = GetNumberOf_ACGT_InSequence(ActuallFwdString, out DevACGT);
-                        string FwdString = "";
-                        double TdFwd = 0;
-                        if (OligoType == "Rev") FwdString = ReverseComplement(ActuallFwdString);
+                        string RevString = "";
+                        double Td = 0;
+                        if (OligoType == "Rev") RevString = ReverseComplement(ActuallFwdString);
 
                         if ((OligoType == "Fwd" && !ActuallFwdString.Contains("-") && Regex.IsMatch(ActuallFwdString.Substring(ActuallFwdString.Length - 3, 3), @"^[ACGTU]+$") && ACGT >= ActuallFwdString.Length - MaxNumbOfIUPAC) ||
                             (OligoType == "Probe" && !ActuallFwdString.Contains("-") && Regex.IsMatch(ActuallFwdString.Substring(0, 3), @"^[ACGTU]+$") && Regex.IsMatch(ActuallFwdString.Substring(ActuallFwdString.Length - 3, 3), @"^[ACGTU]+$") && ACGT >= ActuallFwdString.Length - MaxNumbOfIUPAC) ||
-                            (OligoType == "Rev" && !FwdString.Contains("-") && FwdString != "" && Regex.IsMatch(FwdString.Substring(0, 3), @"^[ACGTU]+$") && ACGT >= FwdString.Length - MaxNumbOfIUPAC))
+                            (OligoType == "Rev" && !RevString.Contains("-") && RevString != "" && Regex.IsMatch(RevString.Substring(0, 3), @"^[ACGTU]+$") && ACGT >= RevString.Length - MaxNumbOfIUPAC))
                         {
-                            string Td_TmFwd;
+                            string Td_Tm;
                             if (OligoType == "Rev")
-                                Td_TmFwd = CalculateTd_Tm(FwdString, out TdFwd);
+                                Td_Tm = CalculateTd_Tm(RevString, out Td);
                             else
-                                Td_TmFwd = CalculateTd_Tm(ActuallFwdString, out TdFwd);
+                                Td_Tm = CalculateTd_Tm(ActuallFwdString, out Td);
 
-                            if (TdFwd >= LowTd && TdFwd <= HighTd)
+                            if (Td >= LowTd && Td <= HighTd)
                             {
                                 CheckFind = true;
 
                                 // Write in the output file.
-                                if (OligoType == "Fwd") ResultedFwdOligos.Add(j + "-" + (j + l) + "\tFwd\t" + ActuallFwdString + "\t" + ActuallFwdString.Length + "\t" + (ActuallFwdString.Length - ACGT) + "\t" + DevACGT + "\t" + Td_TmFwd);
-                                else if (OligoType == "Probe") ResultedFwdOligos.Add(j + "-" + (j + l) + "\tProbe\t" + ActuallFwdString + "\t" + ActuallFwdString.Length + "\t" + (ActuallFwdString.Length - ACGT) + "\t" + DevACGT + "\t" + Td_TmFwd);
-                                else if (OligoType == "Rev") ResultedFwdOligos.Add(j + "-" + (j + l) + "\tRev\t" + FwdString + "\t" + FwdString.Length + "\t" + (FwdString.Length - ACGT) + "\t" + DevACGT + "\t" + Td_TmFwd);
-                                if (FirstRev == true)
+                                if (OligoType == "Fwd") ResultedOligos.Add(j + "-" + (j + l) + "\tFwd\t" + ActuallFwdString + "\t" + ActuallFwdString.Length + "\t" + (ActuallFwdString.Length - ACGT) + "\t" + DevACGT + "\t" + Td_Tm);
+                                else if (OligoType == "Probe") ResultedOligos.Add(j + "-" + (j + l) + "\tProbe\t" + ActuallFwdString + "\t" + ActuallFwdString.Length + "\t" + (ActuallFwdString.Length - ACGT) + "\t" + DevACGT + "\t" + Td_Tm);
+                                else if (OligoType == "Rev") ResultedOligos.Add(j + "-" + (j + l) + "\tRev\t" + RevString + "\t" + RevString.Length + "\t" + (RevString.Length - ACGT) + "\t" + DevACGT + "\t" + Td_Tm);
+                                if (FirstFind == true)
                                 {
-                                    NewFwdPos = j;
-                                    FirstRev = false;
+                                    NewPos = j;
+                                    FirstFind = false;
                                 }
                             }
                         }
@@ -826,7 +825,7 @@ namespace Gemi
                 } // End of sub select oligos from each string.
             } // End of going through all bases.
 
-            return ResultedFwdOligos;
+            return ResultedOligos;
         }
 
         // Check if the resulted oligo is earlier presented.
