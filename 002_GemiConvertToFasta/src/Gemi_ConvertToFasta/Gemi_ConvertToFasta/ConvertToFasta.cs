@@ -243,7 +243,7 @@ namespace ConvertToFasta
         {
             var OrdDic = new OrderedDictionary();
 
-            string SeqName = ""; int lineCount = 0; bool Match = false;
+            string SeqName = ""; int lineCount = 0; bool Error = false;
             /// To read the input file.
             sr = new StreamReader(InFile);
             while (sr.Peek() >= 0)  /// Repeat until the end of the file be reached.
@@ -266,14 +266,14 @@ namespace ConvertToFasta
                     {
                         MessageBox.Show("Error\nThe file entered is not in the correct format\n"
                                 + "The error in line \"" + lineCount + "\"\nPlease, correct it and re-enter it once more.", "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
-                        Match = true;
+                        Error = true;
                         break;
                     }
                 }
             } /// Until the end of the file be reached.
             sr.Close();
 
-            if (Match == true)
+            if (Error == true)
                 OrdDic.Clear();
 
             return OrdDic;
@@ -289,7 +289,7 @@ namespace ConvertToFasta
             var OrdDic = new OrderedDictionary();
 
             sr = new StreamReader(InputFileName);
-            int lineCount = 0; bool Match = false;
+            int lineCount = 0; bool Error = false;
             bool First = true;
             string[] Delimiters = { " " };
             int NumberOfSequences = 0;
@@ -306,7 +306,7 @@ namespace ConvertToFasta
                     {
                         MessageBox.Show("Error\nThe file entered is not in the correct format\n"
                             + "The error in line \"" + lineCount + "\"\nPlease, correct it and re-enter it once more.");
-                        Match = true;
+                        Error = true;
                         break;
                     }
                     First = false;
@@ -342,7 +342,7 @@ namespace ConvertToFasta
                         {
                             MessageBox.Show("Error\nThe file entered is not in the correct format\n"
                                 + "The error in line \"" + lineCount + "\"\nPlease, correct it and re-enter it once more.");
-                            Match = true;
+                            Error = true;
                             break;
                         }
                         IDcount++;
@@ -351,7 +351,7 @@ namespace ConvertToFasta
             } /// Until the end of the file be reached.
             sr.Close();
 
-            if (Match == true)
+            if (Error == true)
                 OrdDic.Clear();
 
             return OrdDic;
@@ -367,7 +367,7 @@ namespace ConvertToFasta
             var OrdDic = new OrderedDictionary();
             sr = new StreamReader(InFile);
 
-            int lineCount = 0; bool Match = false;
+            int lineCount = 0; bool Error = false;
             while (sr.Peek() >= 0)  /// Repeat until the end of the file be reached.
             {
                 string Line = sr.ReadLine();
@@ -384,13 +384,13 @@ namespace ConvertToFasta
                 {
                     MessageBox.Show("Error\nThe file entered is not in the correct format\n"
                              + "The error in line \"" + lineCount + "\"\nPlease, correct it and re-enter it once more.", "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
-                    Match = true;
+                    Error = true;
                     break;
                 }
             } /// Until the end of the file be reached.
             sr.Close();
 
-            if (Match == true)
+            if (Error == true)
                 OrdDic.Clear();
             return OrdDic;
         }
@@ -404,7 +404,7 @@ namespace ConvertToFasta
         {
             var OrdDic = new OrderedDictionary();
 
-            string SeqName = ""; int lineCount = 0; bool Match = false;
+            string SeqName = ""; int lineCount = 0; bool Error = false;
             sr = new StreamReader(InFile);
             while (sr.Peek() >= 0)  /// Repeat until the end of the file be reached.
             {
@@ -425,14 +425,14 @@ namespace ConvertToFasta
                     {
                         MessageBox.Show("Error\nThe file entered is not in the correct format\n"
                                 + "The error in line \"" + lineCount + "\"\nPlease, correct it and re-enter it once more.");
-                        Match = true;
+                        Error = true;
                         break;
                     }
                 }
             } /// Until the end of the file be reached.
             sr.Close();
 
-            if (Match == true)
+            if (Error == true)
                 OrdDic.Clear();
 
             return OrdDic;
