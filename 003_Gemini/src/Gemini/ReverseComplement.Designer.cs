@@ -359,9 +359,9 @@ namespace ReverseComplement
                                + "Plain text (*.txt)|*.txt" + "|"
                                + "All files  (*.*)|*.*";
             string fastaFile = cCmd.OpenFiles(filterFasta, out userClickOnOpen);
-            bool userHasntEnteredInputFileName = userClickOnOpen == true && fastaFile != "";
+            bool userHasEnteredInputFileName = userClickOnOpen == true && fastaFile != "";
             
-            if (!userHasntEnteredInputFileName)
+            if (!userHasEnteredInputFileName)
                 System.Windows.Forms.MessageBox.Show("Error" + "\n" + "You did not choose an input file." + "\n" +
                 "Please, enter fasta file format. you can hit 'Browse' button and choose your input file from your computer" + "\n" +
                 "You may also read the user guide for information.", "Error",
@@ -678,8 +678,7 @@ namespace ReverseComplement
             bool OutFileIsReady = true;
             if (System.IO.File.Exists(SaveTxtBx.Text))
             {
-                DialogResult OwDecision = new DialogResult();
-                OwDecision = System.Windows.Forms.MessageBox.Show("The File entered is already present."+"\n"
+                DialogResult OwDecision = System.Windows.Forms.MessageBox.Show("The File entered is already present."+"\n"
                             +"Would you like to overwirte it?" + "\n"
                             +"Yes, to overwrite and No to stop running the software.", "The file already exit.",
                              System.Windows.Forms.MessageBoxButtons.YesNo, System.Windows.Forms.MessageBoxIcon.Warning);

@@ -75,7 +75,7 @@ namespace ReverseComplement
         public string Complement(string inString)  
         {
             string outString = "";  // output string
-            bool NucleineAcid = true;  // nucleic acid. true - DNA (Thymine - T), false - RNA (Uracil - U)
+            bool DNA = true;  // nucleic acid. true - DNA (Thymine - T), false - RNA (Uracil - U)
             char nucleicBase;  // nitrogenous base 
 
             if (inString.Contains("U") == true && inString.Contains("T") == true)
@@ -87,13 +87,13 @@ namespace ReverseComplement
             {
                 if (inString.Contains("T") == true)
                 {
-                    NucleineAcid = true;  // DNA
+                    DNA = true;  // DNA
                 }
                 else
                 {
                     if (inString.Contains("U") == true)
                     {
-                        NucleineAcid = false;  // RNA
+                        DNA = false;  // RNA
                     }
                 }
             }
@@ -104,11 +104,11 @@ namespace ReverseComplement
             {
                 nucleicBase = lettersNB[pos];  // assign a new value of a letter in a loop
 
-                if (nucleicBase == 'A' && NucleineAcid == true)  // if adenine, to add thymine, and nucleic acid - DNA
+                if (nucleicBase == 'A' && DNA == true)  // if adenine, to add thymine, and nucleic acid - DNA
                 {
                     outString += "T";  
                 }
-                else if(nucleicBase == 'A' && NucleineAcid == false)  // if adenine, to add uracil, and nucleic acid - RNA
+                else if(nucleicBase == 'A' && DNA == false)  // if adenine, to add uracil, and nucleic acid - RNA
                 {
                     outString += "U";
                 }
@@ -120,11 +120,11 @@ namespace ReverseComplement
                 {
                     outString += "C";
                 }
-                else if(nucleicBase == 'T' && NucleineAcid == true)  // if thymine, to add adenine, and nucleic acid - DNA
+                else if(nucleicBase == 'T' && DNA == true)  // if thymine, to add adenine, and nucleic acid - DNA
                 {
                     outString += "A";
                 }
-                else if (nucleicBase == 'U' && NucleineAcid == false)  // if uracil, to add adenine, and nucleic acid - RNA
+                else if (nucleicBase == 'U' && DNA == false)  // if uracil, to add adenine, and nucleic acid - RNA
                 {
                     outString += "A";
                 }
